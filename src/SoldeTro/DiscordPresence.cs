@@ -2,7 +2,7 @@ using DiscordRPC;
 
 namespace SoldeTro
 {
-    internal class DiscordPresence
+    internal partial class DiscordPresence
     {
         /// <summary>
         /// Null until assigned; every caller shares this one static client.
